@@ -1,0 +1,3 @@
+namespace CalraVo.API.Fendavex.Models {
+    abstract public class UriParameterBase { }
+}

@@ -1,0 +1,5 @@
+namespace CalraVo.API.Fendavex.Models.UriParameters {
+	public class ClaimStatusParameter : UriParameterBase {
+		public string ClaimSeriesLhio { get; set; }
+	}
+}

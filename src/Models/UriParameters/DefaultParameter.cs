@@ -1,0 +1,5 @@
+namespace CalraVo.API.Fendavex.Models.UriParameters {
+	public class DefaultParameter : UriParameterBase {
+		public string RequestKey { get; set; }
+	}
+}

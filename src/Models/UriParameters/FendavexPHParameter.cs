@@ -1,0 +1,5 @@
+namespace CalraVo.API.Fendavex.Models.UriParameters {
+	public class FendavexPHParameter : UriParameterBase {
+		public string ClaimNumber { get; set; }
+	}
+}

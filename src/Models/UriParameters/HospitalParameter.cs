@@ -1,0 +1,5 @@
+namespace CalraVo.API.Fendavex.Models.UriParameters {
+	public class HospitalParameter : UriParameterBase {
+		public string HospitalName { get; set; }
+	}
+}

@@ -1,0 +1,5 @@
+namespace CalraVo.API.Fendavex.Models.UriParameters {
+	public class IsClaimReadyParameter : UriParameterBase {
+		public string ClaimNo { get; set; }
+	}
+}

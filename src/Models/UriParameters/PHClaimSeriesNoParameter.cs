@@ -1,0 +1,5 @@
+namespace CalraVo.API.Fendavex.Models.UriParameters {
+	public class PHClaimSeriesNoParameter : UriParameterBase {
+		public string ReceiptTicketNumber { get; set; }
+	}
+}

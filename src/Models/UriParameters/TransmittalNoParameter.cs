@@ -1,0 +1,5 @@
+namespace CalraVo.API.Fendavex.Models.UriParameters {
+    public class TransmittalNoParameter : UriParameterBase {
+        public string RequestType { get; set; }
+    }
+}
