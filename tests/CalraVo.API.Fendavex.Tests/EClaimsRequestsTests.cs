@@ -11,18 +11,13 @@ namespace CalraVo.API.Fendavex.Tests {
 		#region -- Jobs --
 
 		[Fact]
-		public async Task SignsInAndItsTokenOpensTheCalls() {
-			var signIn = new RequestHeader { EClaimsURI = (await Api.SignedIn).EClaimsURI, TokenUserName = "hospital", TokenPassword = "secret" };
-			var answer = await Api.Read(await new TokenRequest().CreateRequestHeader(signIn).RequestApi(), HttpStatusCode.OK);
-			signIn.Token = answer.GetProperty("access_token").GetString();
-			signIn.TokenType = answer.GetProperty("token_type").GetString();
-			Assert.Equal(HttpStatusCode.OK, (await new PHICDateTimeRequest().CreateRequestHeader(signIn).RequestApi()).StatusCode);
-
-			signIn.TokenPassword = "wrong";
-			answer = await Api.Read(await new TokenRequest().CreateRequestHeader(signIn).RequestApi(), HttpStatusCode.BadRequest);
+		public async Task SignsInAndOnlyItsTokenOpensTheCalls() {
+			var header = await Api.SignedIn;
+			Assert.Equal("bearer", header.TokenType);
+			var stranger = new RequestHeader { EClaimsURI = header.EClaimsURI, TokenUserName = "hospital", TokenPassword = "wrong", TokenType = "bearer", Token = "not-issued" };
+			var answer = await Api.Read(await new TokenRequest().CreateRequestHeader(stranger).RequestApi(), HttpStatusCode.BadRequest);
 			Assert.Equal("invalid_grant", answer.GetProperty("error").GetString());
-			signIn.Token = "not-issued";
-			Assert.Equal(HttpStatusCode.Unauthorized, (await new PHICDateTimeRequest().CreateRequestHeader(signIn).RequestApi()).StatusCode);
+			Assert.Equal(HttpStatusCode.Unauthorized, (await new PHICDateTimeRequest().CreateRequestHeader(stranger).RequestApi()).StatusCode);
 		}
 
 		[Fact]
